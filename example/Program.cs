@@ -11,6 +11,8 @@ namespace Zenvorix.NostalgicPlayer.Agent.Player.SidPlaySettings.Example
             if (args.Length > 0)
                 Resources.Culture = new CultureInfo(args[0]);
 
+            Console.WriteLine("IDB_OPEN = {0}x{1}", Resources.IDB_OPEN.Width, Resources.IDB_OPEN.Height);
+
             foreach (PropertyInfo property in typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
             {
                 if (property.Name.StartsWith("IDS_SETTINGS_"))

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -17,6 +18,14 @@ namespace Zenvorix.NostalgicPlayer.Agent.Player.SidPlaySettings.Tests
                 Assert.False(string.IsNullOrEmpty((string)label.GetValue(null)), label.Name);
 
             Assert.Equal("Old NTSC", Resources.IDS_SETTINGS_CLOCK_NTSC_OLD);
+        }
+
+        [Fact]
+        public void OpenButtonImageIsTheBlankPlaceholder()
+        {
+            Bitmap image = Resources.IDB_OPEN;
+
+            Assert.Equal(new Size(16, 16), image.Size);
         }
 
         [Fact]
